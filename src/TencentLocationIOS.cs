@@ -19,10 +19,10 @@ public class TencentLocationIOS : ITencentLocation {
 	private static extern void iOSStopLocation();
 
 	[DllImport("__Internal")]
-	private static extern void iOSBindGameObjectName(string arg);
+	private static extern void iOSBindGameObjectName(string gameObjectName);
 
 	[DllImport("__Internal")]
-	private static extern void iOSSetApiKey(string arg);
+	private static extern void iOSSetApiKey(string api_key);
 
 	[DllImport("__Internal")]
 	private static extern void iOSInit();

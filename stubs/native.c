@@ -19,8 +19,8 @@ static void record(const char *format, ...){
 }
 
 void iOSInit(){ record ("iOSInit"); }
-void iOSSetApiKey(const char *arg){ record ("iOSSetApiKey %s", arg); }
-void iOSBindGameObjectName(const char *arg){ record ("iOSBindGameObjectName %s", arg); }
+void iOSSetApiKey(const char *api_key){ record ("iOSSetApiKey %s", api_key); }
+void iOSBindGameObjectName(const char *gameObjectName){ record ("iOSBindGameObjectName %s", gameObjectName); }
 void iOSStartLocation(float accuracy, float distance){ record ("iOSStartLocation %g %g", accuracy, distance); }
 void iOSStopLocation(){ record ("iOSStopLocation"); }
 char *stubCalls(){ return strdup (calls); }
